@@ -1,0 +1,9 @@
+namespace SkyrimScriptCompilerProSE.Class.DiffMergeStuffs
+{
+    public enum DiffType
+    {
+        None,
+        Inserted,
+        Deleted
+    }
+}
