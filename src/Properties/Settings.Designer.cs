@@ -23,39 +23,30 @@ namespace SkyrimScriptCompilerProSE.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool checkBoxSoundEffect {
             get {
                 return ((bool)(this["checkBoxSoundEffect"]));
             }
-            set {
-                this["checkBoxSoundEffect"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://www.nexusmods.com/skyrimspecialedition")]
         public string Site {
             get {
                 return ((string)(this["Site"]));
             }
-            set {
-                this["Site"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("C:\\Program Files (x86)\\Steam\\steamapps\\common\\Skyrim Special Edition")]
         public string installPath1 {
             get {
                 return ((string)(this["installPath1"]));
-            }
-            set {
-                this["installPath1"] = value;
             }
         }
     }
