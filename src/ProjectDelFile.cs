@@ -98,6 +98,7 @@ namespace SkyrimScriptCompilerProSE
 
         private void ProjectDelFile_Load(object sender, EventArgs e)
         {
+            sndbutton.Stream = Settings.Default.checkBoxSoundEffect ? Resources.clickerx : Resources.Void;
 
             // The branches differ only in the letter case of the path.
             if (Global.InstallPath == Settings.Default.installPath1)
@@ -120,10 +121,6 @@ namespace SkyrimScriptCompilerProSE
             {
                 Logger.LogError(ex);
             }
-
-            // Reached only when the project root exists; otherwise the stream set in
-            // InitializeComponent stays.
-            sndbutton.Stream = Settings.Default.checkBoxSoundEffect ? Resources.clickerx : Resources.Void;
         }
 
 
@@ -174,16 +171,23 @@ namespace SkyrimScriptCompilerProSE
             try
             {
                 // Paths are rebuilt from item text and the folders of the last selected project,
-                // not from _filePaths. An exception stops the loop, so later checked items stay
-                // and the list is not refreshed.
+                // not from _filePaths. A file that cannot be deleted is logged and skipped; the
+                // reloaded list still shows it.
                 for (var i = 0; i < listView1.Items.Count; i++)
                 {
                     if (!listView1.Items[i].Checked) continue;
-                    var filePath = _folderPath + listView1.Items[i].Text + ".psc";
-                    // File.Delete does not throw when the file is already gone.
-                    File.Delete(filePath);
-                    var compilefilePath = _folderPex + listView1.Items[i].Text + ".pex";
-                    if (File.Exists(compilefilePath)) File.Delete(compilefilePath);
+                    try
+                    {
+                        var filePath = _folderPath + listView1.Items[i].Text + ".psc";
+                        // File.Delete does not throw when the file is already gone.
+                        File.Delete(filePath);
+                        var compilefilePath = _folderPex + listView1.Items[i].Text + ".pex";
+                        if (File.Exists(compilefilePath)) File.Delete(compilefilePath);
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.LogError(ex);
+                    }
                 }
 
                 // The list is reloaded from disk so it shows only the sources that remain.
@@ -347,7 +351,7 @@ namespace SkyrimScriptCompilerProSE
             // bntMax
             bntMax.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             bntMax.BackColor = Color.FromArgb(32, 32, 32);
-            bntMax.BackgroundImage = Resources.Normalize;
+            bntMax.BackgroundImage = Resources.Maximize;
             bntMax.BackgroundImageLayout = ImageLayout.Zoom;
             bntMax.FlatAppearance.BorderSize = 0;
             bntMax.FlatAppearance.CheckedBackColor = Color.FromArgb(32, 32, 32);
