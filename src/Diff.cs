@@ -565,9 +565,8 @@ namespace SkyrimScriptCompilerProSE
             get
             {
                 CreateParams createParams = base.CreateParams;
-                // Same value as CsDropshadow. It adds a drop shadow, which a window with
-                // FormBorderStyle.None would otherwise lack.
-                createParams.ClassStyle |= 0x20000;
+                // Adds a drop shadow, which a window with FormBorderStyle.None would otherwise lack.
+                createParams.ClassStyle |= CsDropshadow;
                 return createParams;
             }
         }
