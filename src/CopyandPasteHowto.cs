@@ -29,20 +29,10 @@ namespace SkyrimScriptCompilerProSE
         }
         private void EM_MouseDown(object sender, MouseEventArgs e)
         {
-            int xOffset;
-            int yOffset;
-
             // Offset is form origin minus cursor position. For example, form at (100,50) and
             // cursor at (130,60) give (-30,-10), so the grabbed point stays under the cursor while
             // dragging.
-            xOffset = Location.X;
-            yOffset = Location.Y;
-            var xMouse = -Control.MousePosition.X;
-            var yMouse = -Control.MousePosition.Y;
-
-            var xOffset1 = xOffset + xMouse;
-            var yOffset1 = yOffset + yMouse;
-            _mOffset = new Point(xOffset1, yOffset1);
+            _mOffset = new Point(Location.X - Control.MousePosition.X, Location.Y - Control.MousePosition.Y);
         }
 
         //Really smooth motion.

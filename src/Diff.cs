@@ -136,13 +136,7 @@ namespace SkyrimScriptCompilerProSE
         /// </summary>
         private void EM_MouseDown(object sender, MouseEventArgs e)
         {
-            int X = base.Location.X;
-            int Y = base.Location.Y;
-            int num3 = -Control.MousePosition.X;
-            int num4 = -Control.MousePosition.Y;
-            int x = X + num3;
-            int y = Y + num4;
-            this._mOffset = new Point(x, y);
+            this._mOffset = new Point(base.Location.X - Control.MousePosition.X, base.Location.Y - Control.MousePosition.Y);
         }
 
         /// <summary>

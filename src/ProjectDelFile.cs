@@ -76,13 +76,7 @@ namespace SkyrimScriptCompilerProSE
         /// </summary>
         private void EM_MouseDown(object sender, MouseEventArgs e)
         {
-            var miX = Location.X;
-            var miY = Location.Y;
-            var mX = -MousePosition.X;
-            var mY = -MousePosition.Y;
-            var mouseOffsetX = miX + mX;
-            var mouseOffsetY = miY + mY;
-            _mOffset = new Point(mouseOffsetX, mouseOffsetY);
+            _mOffset = new Point(Location.X - MousePosition.X, Location.Y - MousePosition.Y);
         }
 
 
