@@ -209,8 +209,7 @@ namespace SkyrimScriptCompilerProSE
         {
             sndbutton.Play();
             // The background image shows the state the next click switches to.
-            var max = WindowState == FormWindowState.Normal;
-            WindowState = max ? FormWindowState.Maximized : FormWindowState.Normal;
+            WindowState = WindowState == FormWindowState.Normal ? FormWindowState.Maximized : FormWindowState.Normal;
             bntMax.BackgroundImage = WindowState == FormWindowState.Maximized ? Resources.Normalize : Resources.Maximize;
         }
 
